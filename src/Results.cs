@@ -74,6 +74,7 @@ namespace Results
 		private System.Windows.Forms.ToolStripMenuItem dataToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem menuGenerateRandomVariables;
 		private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+		private System.Windows.Forms.SaveFileDialog saveFileDialog2;
 		private System.Windows.Forms.ToolStripMenuItem menuTTestPaired;
 		private System.Windows.Forms.TabPage tabOutput;
 		private System.Windows.Forms.TabControl tabControlOutput;
@@ -148,7 +149,11 @@ namespace Results
 			col.Width = 95;
 			
 			this.dgridData.Columns.AddRange(new DataGridViewColumn[] {col});
+			// The row mirrors the column just added, so the variable-grid events must not add it
+			// again.
+			done_populating = false;
 			this.dgridVariable.Rows.Add(name, type, decimals, measure);
+			done_populating = true;
 		}
 		
 		//Add variable to data matrix
@@ -1194,7 +1199,7 @@ namespace Results
 				variables[i] = this.dgridData.Columns[i].Name;
 			}
 			
-			RegressionLinearSelectVariables advanced = new RegressionLinearSelectVariables(	variables			);
+			CorrelateBivariateSelectVariables advanced = new CorrelateBivariateSelectVariables(	variables			);
 			
 			advanced.ShowDialog();
 			
@@ -1270,8 +1275,11 @@ namespace Results
 				if (!exists) {
 					addVariable(name, type, dec, "Scale");
 
-					// Value i goes into data row i, starting from the top row.
+					// Value i goes into data row i, starting from the top row. A row is added when
+					// value i has none yet, leaving the new-row placeholder last.
 					for (int i = 0; i < value.Length; i++) {
+						if (i >= dgridData.Rows.Count - 1)
+							dgridData.Rows.Add();
 						dgridData.Rows[i].Cells[name].Value = value[i];
 					}
 				}
@@ -1295,6 +1303,28 @@ namespace Results
 			System.IO.File.WriteAllLines(saveFileDialog1.FileName.ToString(), lines);
 		}
 		
+		/// <summary>
+		/// Writes one line per data row, the cells of every column joined by commas, with no
+		/// header line: the shape that Open Data reads back.
+		/// </summary>
+		void menuSaveData_Click(object sender, EventArgs e)
+		{
+			if (saveFileDialog2.ShowDialog() != DialogResult.OK)
+				return;
+		
+			// RowCount - 1 leaves out the new-row placeholder. An empty cell gives an empty field.
+			String[] lines = new String[dgridData.RowCount - 1];
+			for (int i = 0; i < lines.Length; i++) {
+				String[] values = new String[dgridData.ColumnCount];
+				for (int j = 0; j < values.Length; j++) {
+					values[j] = Convert.ToString(dgridData[j, i].Value);
+				}
+				lines[i] = String.Join(",", values);
+			}
+		
+			System.IO.File.WriteAllLines(saveFileDialog2.FileName, lines);
+		}
+		
 		void menuCredits_Click(object sender, EventArgs e)
 		{
 			Credits c = new Credits();
@@ -1307,16 +1337,16 @@ namespace Results
 			a.ShowDialog();
 		}
 		/// <summary>
-		/// Appends the sample rows and then adds a variable row for each data column again.
+		/// Appends the sample rows. The variable grid already holds a row for each data column.
 		/// </summary>
 		void menuLoadTestValues_Click(object sender, EventArgs e)
 		{
 			insertTestValues();
-			populateVariableView();
 		}
 		
-		//Add missing columns to dgridData
-		void dgridVariable_RowsAdded(object sender, DataGridViewRowsAddedEventArgs e)
+		//Add missing columns to dgridData. Mono raises no RowsAdded for a row the user adds, only
+		//UserAddedRow, which is handled here as well.
+		void dgridVariable_RowsAdded(object sender, EventArgs e)
 		{
 			if (done_populating)
 				row_added = true;
@@ -1329,16 +1359,18 @@ namespace Results
 		void dgridVariable_CellValueChanged(object sender, DataGridViewCellEventArgs e)
 		{
 			if (done_populating) {
-				// row_added is cleared at once, so later edits of this row count as renames.
-				if (e.ColumnIndex == 0 && row_added) {
+				// row_added is cleared at once, so later edits of this row count as renames. Only a
+				// row past the last data column is new; any other row is renamed below.
+				if (e.ColumnIndex == 0 && row_added && e.RowIndex >= dgridData.Columns.Count) {
 					row_added = false;
 					bool exists = false;
-					string name = dgridVariable.Rows[e.RowIndex].Cells[0].Value.ToString();
+					// Under Mono the row is still the uncommitted new row here, whose Value reads
+					// null; the edited value holds the name under Mono and .NET alike.
+					string name = dgridVariable.Rows[e.RowIndex].Cells[0].EditedFormattedValue.ToString();
 					
-					// Count - 2 leaves out both the placeholder and the new row itself, which is
-					// taken to be the last real row. This prevents the new row from matching its
-					// own name.
-					for (int i = 0; i < dgridVariable.Rows.Count - 2; i++) {
+					// Only the rows above the new row itself, which is taken to be the last real
+					// row, are compared. This prevents the new row from matching its own name.
+					for (int i = 0; i < e.RowIndex; i++) {
 						if (dgridVariable.Rows[i].Cells[0].Value.ToString() == name) {
 							MessageBox.Show("Error: Variable already exists!");
 							dgridVariable.Rows.RemoveAt(e.RowIndex);
@@ -1346,26 +1378,28 @@ namespace Results
 						}
 					}
 					if (!exists) {
-						addDataColumn(dgridVariable.Rows[e.RowIndex].Cells[0].Value.ToString());
+						addDataColumn(name);
 					}
 				}
 				
 				//Variable View - Change column name
 				for (int i = 0; i < dgridData.Columns.Count; i++) {
-					if (!dgridData.Columns[i].Name.Equals(dgridVariable.Rows[i].Cells[0].Value.ToString())) {
-						dgridData.Columns[i].Name = dgridVariable.Rows[i].Cells[0].Value.ToString();
-						dgridData.Columns[i].HeaderText = dgridVariable.Rows[i].Cells[0].Value.ToString();
+					if (!dgridData.Columns[i].Name.Equals(dgridVariable.Rows[i].Cells[0].EditedFormattedValue.ToString())) {
+						dgridData.Columns[i].Name = dgridVariable.Rows[i].Cells[0].EditedFormattedValue.ToString();
+						dgridData.Columns[i].HeaderText = dgridVariable.Rows[i].Cells[0].EditedFormattedValue.ToString();
 					}
 				}
 			}
 		}
 		
 		/// <summary>
-		/// Removes every data column whose name no longer appears in the variable grid.
+		/// Removes every data column whose name no longer appears in the variable grid. The
+		/// removal of the trailing new-row placeholder, which Mono raises when the window is
+		/// shown, is ignored.
 		/// </summary>
 		void dgridVariable_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e)
 		{
-			if (done_populating)
+			if (done_populating && e.RowIndex < dgridVariable.Rows.Count)
 			{
 				List<String> vars = new List<String>();
 				List<String> cols = new List<String>();
@@ -1436,6 +1470,7 @@ namespace Results
 			this.menuCredits = new System.Windows.Forms.ToolStripMenuItem();
 			this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
 			this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+			this.saveFileDialog2 = new System.Windows.Forms.SaveFileDialog();
 			this.tabOutput = new System.Windows.Forms.TabPage();
 			this.tabControlOutput = new System.Windows.Forms.TabControl();
 			this.tabPageLog = new System.Windows.Forms.TabPage();
@@ -1510,6 +1545,7 @@ namespace Results
 			this.menuSaveData.Name = "menuSaveData";
 			this.menuSaveData.Size = new System.Drawing.Size(162, 22);
 			this.menuSaveData.Text = "Save Data";
+			this.menuSaveData.Click += new System.EventHandler(this.menuSaveData_Click);
 			// 
 			// menuSaveOutput
 			// 
@@ -1658,6 +1694,10 @@ namespace Results
 			// 
 			this.saveFileDialog1.Filter = "Log File|*.txt";
 			// 
+			// saveFileDialog2
+			// 
+			this.saveFileDialog2.Filter = "CSV files|*.csv";
+			// 
 			// tabOutput
 			// 
 			this.tabOutput.Controls.Add(this.tabControlOutput);
@@ -1734,6 +1774,7 @@ namespace Results
 			this.dgridVariable.TabIndex = 1;
 			this.dgridVariable.CellValueChanged += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgridVariable_CellValueChanged);
 			this.dgridVariable.RowsAdded += new System.Windows.Forms.DataGridViewRowsAddedEventHandler(this.dgridVariable_RowsAdded);
+			this.dgridVariable.UserAddedRow += new System.Windows.Forms.DataGridViewRowEventHandler(this.dgridVariable_RowsAdded);
 			this.dgridVariable.RowsRemoved += new System.Windows.Forms.DataGridViewRowsRemovedEventHandler(this.dgridVariable_RowsRemoved);
 			// 
 			// Measure

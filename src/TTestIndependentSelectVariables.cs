@@ -90,7 +90,7 @@ namespace Results
         {
             // Seeded with the current percentage. The value is read back after the modal dialog
             // returns.
-            TTestIndependentOptions options = new TTestIndependentOptions(confidence_interval_saved);
+            TTestOneOptions options = new TTestOneOptions(confidence_interval_saved);
 
             options.ShowDialog();
 

@@ -92,7 +92,7 @@ namespace Results
         
         private void btnOptions_Click(object sender, EventArgs e)
         {
-            TTestPairedOptions pass = new TTestPairedOptions(confidence_interval_saved);
+            TTestOneOptions pass = new TTestOneOptions(confidence_interval_saved);
             pass.ShowDialog();
             // The returned level is kept however the options dialog was closed.
             confidence_interval_saved = pass.getCI;
