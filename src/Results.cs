@@ -44,8 +44,8 @@ namespace Results
 		/// </summary>
 		bool done_populating = false;
 		/// <summary>
-		/// Set when a row is added to the variable grid. The next edit of a name cell is then
-		/// treated as a new variable rather than a rename.
+		/// Set when a row is added to the variable grid. The next edit of that row's name cell is
+		/// then treated as a new variable rather than a rename.
 		/// </summary>
 		bool row_added = false;
 
