@@ -70,7 +70,7 @@ namespace Results
             }
 
             if (listBoxVar1.Items.Count == 0 ||
-                listBoxVar1.Items.Count == 0)
+                listBoxVar2.Items.Count == 0)
             {
                 selected_variable = false;
             }

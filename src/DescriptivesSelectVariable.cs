@@ -200,6 +200,7 @@ namespace Results
             // Only the statistics line is replaced; the variable line is left to the closing
             // handler.
             descriptives_command[1] = descres_pass.getDescriptivesOptions;
+            descres_pass.Dispose();
         }
 
         /// <summary>

@@ -42,22 +42,32 @@ namespace Results
         }
 
         /// <summary>
-        /// Reads all four boxes with int.Parse, which throws on empty or non-numeric text. The
-        /// String branch still parses From and To even though they are hidden. Values are appended
-        /// to numbers, and the form closes only after a successful run.
+        /// Reads the boxes as whole numbers, From and To only in number mode, where they are shown.
+        /// Empty or non-numeric text, or From above To, gives a message and leaves the form open.
+        /// Values are appended to numbers, and the form closes only after a successful run.
         /// </summary>
         private void btnGenerate_Click(object sender, EventArgs e)
         {
+            int decimals, how_many, from = 0, to = 0;
+            if (!int.TryParse(textBoxDecimals.Text, out decimals) || !int.TryParse(textBoxHowMany.Text, out how_many) ||
+                (radioNumber.Checked && (!int.TryParse(textBoxFrom.Text, out from) || !int.TryParse(textBoxTo.Text, out to))))
+            {
+                MessageBox.Show("Please enter a whole number in each box");
+                return;
+            }
+            // Random.Next throws when From is above To.
+            if (from > to)
+            {
+                MessageBox.Show("Please enter a From value no larger than To");
+                return;
+            }
+
             if (textBoxVariableName.Text == "")
                 new_variable_name = "random";
             else
                 new_variable_name = textBoxVariableName.Text;
 
             decimals_string = textBoxDecimals.Text;
-            int decimals = int.Parse(textBoxDecimals.Text);
-            int from = int.Parse(textBoxFrom.Text);
-            int to = int.Parse(textBoxTo.Text);
-            int how_many = int.Parse(textBoxHowMany.Text);
 
             if (radioNumber.Checked)
             {

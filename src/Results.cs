@@ -963,7 +963,7 @@ namespace Results
 		
 		//Create tab in output with Linear Regression analysis
 		private void outputRegressionLinear(string variable1, string variable2) {
-			tabControlOutput.TabPages.Add("Correlation");
+			tabControlOutput.TabPages.Add("Regression");
 			
 			ListBox outputBox = new ListBox();
 			tabControlOutput.TabPages[tabControlOutput.TabPages.Count-1].Controls.Add(outputBox);
@@ -1152,7 +1152,6 @@ namespace Results
 																						ttest_paired_confidenceinterval_saved			);
 			
 			advanced.ShowDialog();
-			ttest_independent_confidenceinterval_saved = advanced.getCI;
 			ttest_paired_confidenceinterval_saved = advanced.getCI;
 			
 			if (advanced.selectedVariable && advanced.doAnalysis) {
@@ -1222,10 +1221,10 @@ namespace Results
 		/// </summary>
 		private void menuOpenData_Click(object sender, EventArgs e)
 		{
-			openFileDialog1.ShowDialog();
+			if (openFileDialog1.ShowDialog() != DialogResult.OK)
+				return;
 			
-			// Every failure is swallowed, including a cancelled dialog (empty file name), a
-			// missing file, or a line with fewer than two fields.
+			// A missing file, or a line with fewer than two fields, gives a message.
 			try {
 				string[] lines = System.IO.File.ReadAllLines(openFileDialog1.FileName.ToString());
 				
@@ -1240,6 +1239,7 @@ namespace Results
 					this.dgridData.Rows.Add(values[0], values[1]);
 				}
 			} catch {
+				MessageBox.Show("Error: The file could not be read completely.");
 			}
 		}
 		

@@ -60,7 +60,7 @@ namespace Results
             }
 
             if (listBoxVar1.Items.Count == 0 ||
-                listBoxVar1.Items.Count == 0)
+                listBoxVar2.Items.Count == 0)
             {
                 selected_variable = false;
             }
@@ -95,6 +95,7 @@ namespace Results
             options.ShowDialog();
 
             confidence_interval_saved = options.getCI;
+            options.Dispose();
         }
 
         private void btnMove1_Click(object sender, EventArgs e)

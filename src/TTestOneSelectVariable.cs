@@ -86,6 +86,7 @@ namespace Results
             pass.ShowDialog();
             // The returned level is kept however the options dialog was closed.
             confidence_interval_saved = pass.getCI;
+            pass.Dispose();
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace Results
                 vars[1] = listBoxVar2.Items[0].ToString();
                 selected_variable = true;
             }
-            if (listBoxVar1.Items.Count == 0 || listBoxVar1.Items.Count == 0)
+            if (listBoxVar1.Items.Count == 0 || listBoxVar2.Items.Count == 0)
             {
                 selected_variable = false;
             }            
@@ -96,6 +96,7 @@ namespace Results
             pass.ShowDialog();
             // The returned level is kept however the options dialog was closed.
             confidence_interval_saved = pass.getCI;
+            pass.Dispose();
         }
 
         /// <summary>

@@ -86,7 +86,7 @@ namespace Results.Tests
                 "   Test Value: 4", "   t: 0.625", "   df: 29", "   Sig. (2-tailed): 0.537", "   Mean Difference: 0.3",
                 "   Lower95% Confidence Interval: -0.681", "   Upper95% Confidence Interval: 1.281");
 
-            App.Run(window, "menuTTestOne_Click",
+            var shown = App.Run(window, "menuTTestOne_Click",
                 App.On<TTestOneSelectVariable>(d =>
                 {
                     Assert.Equal("4", App.Get<TextBox>(d, "textBoxTestValue").Text);
@@ -96,9 +96,13 @@ namespace Results.Tests
                 }),
                 App.On<TTestOneOptions>(o =>
                 {
+                    App.Get<ComboBox>(o, "comboConfInt").Text = "";
+                    App.Press(o, "btnOK");
                     App.Get<ComboBox>(o, "comboConfInt").Text = "90%";
                     App.Press(o, "btnOK");
                 }));
+
+            Assert.Single(shown);
 
             AssertLogged(window, "   Lower90% Confidence Interval: -0.515", "   Upper90% Confidence Interval: 1.115");
         }

@@ -93,7 +93,7 @@ namespace Results.Tests
                 timer.Interval = 50;
                 timer.Tick += (o, e) =>
                 {
-                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f != window && f.Visible);
+                    Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is Results) && f.Visible);
                     if (top == null)
                         return;
                     if (queue.Count == 0 || !queue.Peek().Key.IsInstanceOfType(top))

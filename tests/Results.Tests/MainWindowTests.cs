@@ -59,6 +59,11 @@ namespace Results.Tests
             Assert.Equal(3, data.Rows.Count);
             Assert.Equal(new object[] { "1", "2", null }, new[] { data[0, 0].Value, data[1, 0].Value, data[2, 0].Value });
             Assert.Equal(new object[] { "text", "5" }, new[] { data[0, 1].Value, data[1, 1].Value });
+
+            data[0, 0].Value = "edited";
+            App.Run(window, "menuOpenData_Click", App.On<Form>(dialog => dialog.Close()));
+            Assert.Equal(3, data.Rows.Count);
+            Assert.Equal("edited", data[0, 0].Value);
         }
 
         [Fact]
@@ -160,6 +165,24 @@ namespace Results.Tests
             Assert.Single(shown);
             Assert.Equal(8, App.Columns(window).Length);
             Assert.Equal(9, variables.Rows.Count);
+
+            // A box that holds no whole number, or From above To, gives a message and keeps the
+            // dialog open for a corrected try.
+            shown = App.Run(window, "menuGenerateRandomVariables_Click", App.On<GenerateRandomVariable>(g =>
+            {
+                App.Get<TextBox>(g, "textBoxVariableName").Text = "m";
+                App.Get<TextBox>(g, "textBoxHowMany").Text = "";
+                App.Press(g, "btnGenerate");
+                App.Get<TextBox>(g, "textBoxHowMany").Text = "2";
+                App.Get<TextBox>(g, "textBoxFrom").Text = "9";
+                App.Get<TextBox>(g, "textBoxTo").Text = "0";
+                App.Press(g, "btnGenerate");
+                App.Get<TextBox>(g, "textBoxTo").Text = "9";
+                App.Press(g, "btnGenerate");
+            }));
+
+            Assert.Equal(2, shown.Count);
+            Assert.Equal("9", data["m", 1].Value);
         }
 
         [Fact]
@@ -169,18 +192,25 @@ namespace Results.Tests
             DataGridView variables = App.Get<DataGridView>(window, "dgridVariable");
             App.Get<TabControl>(window, "tabControl1").SelectedIndex = 1;
             Application.DoEvents();
-
-            TypeName(variables, 6, "w");
-            Assert.Equal(new[] { "x", "y", "z", "a", "b", "c", "w" }, App.Columns(window));
+            App.Run(window, "menuGenerateRandomVariables_Click", App.On<GenerateRandomVariable>(g =>
+            {
+                App.Get<TextBox>(g, "textBoxVariableName").Text = "n";
+                App.Press(g, "btnGenerate");
+            }));
 
             TypeName(variables, 2, "q");
-            TypeName(variables, 6, "v");
-            Assert.Equal(new[] { "x", "y", "q", "a", "b", "c", "v" }, App.Columns(window));
+            Assert.Equal(new[] { "x", "y", "q", "a", "b", "c", "n" }, App.Columns(window));
+
+            TypeName(variables, 7, "w");
+            Assert.Equal(new[] { "x", "y", "q", "a", "b", "c", "n", "w" }, App.Columns(window));
+
+            TypeName(variables, 7, "v");
+            Assert.Equal(new[] { "x", "y", "q", "a", "b", "c", "n", "v" }, App.Columns(window));
 
             variables.ClearSelection();
             variables.Rows[3].Selected = true;
             PressKey(variables, Keys.Delete);
-            Assert.Equal(new[] { "x", "y", "q", "b", "c", "v" }, App.Columns(window));
+            Assert.Equal(new[] { "x", "y", "q", "b", "c", "n", "v" }, App.Columns(window));
         }
 
         [Fact]
